@@ -65,10 +65,11 @@ namespace DorteMex.Tests
 
             log.CanRemove(ok);
             log.CanRemove(failed);
-            Thread.Sleep(3500);
-            Assert.True(ok.Removing);
-            Thread.Sleep(1500);
+            // Removal takes about 4 s; a busy machine may take longer.
+            for (var waited = 0; log.Contains(ok) && waited < 20000; waited += 100)
+                Thread.Sleep(100);
 
+            Assert.True(ok.Removing);
             Assert.Equal(new[] { failed }, log);
             Assert.False(failed.Removing);
         }

@@ -630,7 +630,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<LogInResponse> LogInAsync(LogInRequest request)
         {
-            return base.Channel.LogInAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LogIn(request));
         }
 
         public cResponse LogOut(string SessionID)
@@ -640,7 +640,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<cResponse> LogOutAsync(string SessionID)
         {
-            return base.Channel.LogOutAsync(SessionID);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.LogOut(SessionID));
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -738,7 +738,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<pmsbkg_GetRoomFolioInfoV2Response> pmsbkg_GetRoomFolioInfoV2Async(pmsbkg_GetRoomFolioInfoV2Request request)
         {
-            return base.Channel.pmsbkg_GetRoomFolioInfoV2Async(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.pmsbkg_GetRoomFolioInfoV2(request));
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -1789,7 +1789,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<pmscfg_AnalListResponse> pmscfg_AnalListAsync(pmscfg_AnalListRequest request)
         {
-            return base.Channel.pmscfg_AnalListAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.pmscfg_AnalList(request));
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
@@ -1904,7 +1904,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<pmsbkg_RoomFolioItemsAndBalanceResponse> pmsbkg_RoomFolioItemsAndBalanceAsync(pmsbkg_RoomFolioItemsAndBalanceRequest request)
         {
-            return base.Channel.pmsbkg_RoomFolioItemsAndBalanceAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.pmsbkg_RoomFolioItemsAndBalance(request));
         }
 
         public cResponse pmsbkg_UpdateAlarmCall(string SessionID, string RoomID, System.DateTime AlarmCall, bool SetAlarmCall)
@@ -2188,7 +2188,7 @@ namespace DorteMex.GuestLine
 
         public System.Threading.Tasks.Task<cResponse> pmschg_PostToRoomAsync(string SessionID, epmsbkg_RoomFreePostingMethod PostingMethod, string PostingParameter, int FolioID, FinancialTransactionHeader Header, FinancialTransaction[] Transactions)
         {
-            return base.Channel.pmschg_PostToRoomAsync(SessionID, PostingMethod, PostingParameter, FolioID, Header, Transactions);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.pmschg_PostToRoom(SessionID, PostingMethod, PostingParameter, FolioID, Header, Transactions));
         }
         #endregion
     }

@@ -84,7 +84,7 @@ namespace DorteMex.quareRel {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetArticlesInfoResponse> ITPAPIPOS.GetArticlesInfoAsync(GetArticlesInfoRequest request) {
-            return base.Channel.GetArticlesInfoAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetArticlesInfo(request));
         }
         
         public System.Threading.Tasks.Task<GetArticlesInfoResponse> GetArticlesInfoAsync(DorteMex.quareRel.TGetArticlesInfoRequest Request) {
@@ -153,7 +153,7 @@ namespace DorteMex.quareRel {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDepartmentsInfoResponse> ITPAPIPOS.GetDepartmentsInfoAsync(GetDepartmentsInfoRequest request) {
-            return base.Channel.GetDepartmentsInfoAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDepartmentsInfo(request));
         }
         
         public System.Threading.Tasks.Task<GetDepartmentsInfoResponse> GetDepartmentsInfoAsync(DorteMex.quareRel.TGetDepartmentsInfoRequest Request) {
@@ -176,7 +176,7 @@ namespace DorteMex.quareRel {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetGroupsInfoResponse> ITPAPIPOS.GetGroupsInfoAsync(GetGroupsInfoRequest request) {
-            return base.Channel.GetGroupsInfoAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetGroupsInfo(request));
         }
         
         public System.Threading.Tasks.Task<GetGroupsInfoResponse> GetGroupsInfoAsync(DorteMex.quareRel.TGetGroupsInfoRequest Request) {
@@ -199,7 +199,7 @@ namespace DorteMex.quareRel {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetCategoriesInfoResponse> ITPAPIPOS.GetCategoriesInfoAsync(GetCategoriesInfoRequest request) {
-            return base.Channel.GetCategoriesInfoAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetCategoriesInfo(request));
         }
         
         public System.Threading.Tasks.Task<GetCategoriesInfoResponse> GetCategoriesInfoAsync(DorteMex.quareRel.TGetCategoriesInfoRequest Request) {
@@ -429,7 +429,7 @@ namespace DorteMex.quareRel {
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.Threading.Tasks.Task<GetDetailedTurnoverReportResponse> ITPAPIPOS.GetDetailedTurnoverReportAsync(GetDetailedTurnoverReportRequest request) {
-            return base.Channel.GetDetailedTurnoverReportAsync(request);
+            return System.Threading.Tasks.Task.Run(() => base.Channel.GetDetailedTurnoverReport(request));
         }
         
         public System.Threading.Tasks.Task<GetDetailedTurnoverReportResponse> GetDetailedTurnoverReportAsync(DorteMex.quareRel.TGetDetailedTurnoverReportRequest Request) {
