@@ -94,16 +94,22 @@ namespace DorteMex.Tests
             return Path.Combine(folder, "test.exe.config");
         }
 
+        static T Reread<T>(string path, string sectionName) where T : ConfigurationSection
+        {
+            var map = new ExeConfigurationFileMap { ExeConfigFilename = path };
+            return (T)ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).Sections[sectionName];
+        }
+
         [Fact]
         public void AMissingSectionIsWrittenWithItsDefaultsAndCopied()
         {
             var path = NewConfigPath();
 
             var section = TypedConfigurationSection<TransformationConfiguration>.Open(path, "Transformation");
+            Assert.Empty(Reread<TransformationConfiguration>(path, "Transformation").CodeMaps);
+
             section.CodeMaps.Add(new CodeMapSetting("Food", "F1"));
             var copy = section.Copy();
-
-            Assert.Contains("<section name=\"Transformation\"", File.ReadAllText(path));
             Assert.NotSame(section, copy);
             Assert.Equal("F1", copy.CodeMaps.GetGuestLineCode("Food"));
         }
@@ -119,9 +125,7 @@ namespace DorteMex.Tests
             section.DateFrom = new DateTime(2021, 5, 6);
             section.Save();
 
-            var map = new ExeConfigurationFileMap { ExeConfigFilename = path };
-            var reread = (ProgramConfiguration)ConfigurationManager.OpenMappedExeConfiguration(map, ConfigurationUserLevel.None).Sections["Program"];
-            Assert.Equal(new DateTime(2021, 5, 6), reread.DateFrom);
+            Assert.Equal(new DateTime(2021, 5, 6), Reread<ProgramConfiguration>(path, "Program").DateFrom);
         }
 
         [Fact]
