@@ -30,8 +30,7 @@ namespace DorteMex
         /// DateFrom move to the time the run started, so a failed sale is tried again next time;
         /// one that was posted already is found on the folio and skipped.
         /// </summary>
-        /// <returns>True when nothing failed</returns>
-        public async Task<bool> RunAsync()
+        public async Task RunAsync()
         {
             var started = DateTime.Now;
             var errors = ErrorCount();
@@ -51,11 +50,10 @@ namespace DorteMex
             }
 
             if (ErrorCount() > errors)
-                return false;
+                return;
 
             _program.DateFrom = started;
             _program.Save();
-            return true;
         }
 
         private async Task PostAsync(Sale sale, List<string> analCodes)
