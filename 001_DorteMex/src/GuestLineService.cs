@@ -31,7 +31,7 @@ namespace DorteMex
         /// sends whatever value this holds at the time.
         /// </summary>
         private string _sessionId;
-        private static readonly List<string> AnalCodes = new List<string>();
+        private static List<string> AnalCodes = new List<string>();
         private static bool _fetchedCodes;
 
         /// <summary>
@@ -125,11 +125,6 @@ namespace DorteMex
             if (_fetchedCodes)
                 return AnalCodes;
 
-            // The flag is set before the request is awaited, so a second caller arriving meanwhile
-            // gets the list while it is still empty, and if the request throws, no later call
-            // retries the fetch.
-            _fetchedCodes = true;
-
             // Create Log Entry
             var logEntry = Log.NewEntry("Fetching Analysis Codes");
             
@@ -143,9 +138,10 @@ namespace DorteMex
             // Update Log Entry
             logEntry.UpdateResponse(response, () => response.pmscfg_AnalListResult);
 
-            // Codes are appended to the shared static list rather than replacing it, so anything
-            // holding the returned list sees it grow when this line runs.
-            AnalCodes.AddRange(response.AnalysisCodeList.AnalCodes.Select(a => a.AnalCode));
+            // A new list replaces the shared one, so a list already handed out never changes; the
+            // flag is set only once a fetch succeeded, so a failed one is tried again next call.
+            AnalCodes = response.AnalysisCodeList.AnalCodes.Select(a => a.AnalCode).ToList();
+            _fetchedCodes = !logEntry.Error;
 
             // Clean Up The Log
             Log.CanRemove(logEntry);

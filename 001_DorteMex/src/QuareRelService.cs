@@ -42,12 +42,10 @@ namespace DorteMex
 
         private async Task<string> GetCategoryNameAsync(long categoryId)
         {
-            // The flag is set before the fetch, so if the call fails, later calls skip the fetch
-            // and find an empty or partial map. Because the field is static, this holds for every
-            // instance in the process.
+            // The flag is set only once a fetch succeeded, so a failed one is tried again on the next
+            // call. Because the field is static, this holds for every instance in the process.
             if (!_fetchedCategories)
             {
-                _fetchedCategories = true;
                 QuareRelLogEntry entry = Log.NewEntry("Fetching Categories");
 
                 GetCategoriesInfoResponse response = await _proxy.GetCategoriesInfoAsync(new TGetCategoriesInfoRequest
@@ -60,6 +58,7 @@ namespace DorteMex
 
                 foreach (TCategoryInfo category in response.@return.Categories)
                     Categories.Add(category.CategoryId, category.CategoryName);
+                _fetchedCategories = !entry.Error;
 
                 // Called only on success, so a failed fetch leaves its entry in the log.
                 Log.CanRemove(entry);
@@ -75,12 +74,10 @@ namespace DorteMex
 
         private async Task<long> GetCategoryFromGroupAsync(long groupId)
         {
-            // The flag is set before fetching, so one failure leaves the group map unfilled for
-            // the whole process. The whole group list is fetched once, whichever groupId triggered
-            // it.
+            // The flag is set only once a fetch succeeded, so a failure is tried again on the next
+            // call. The whole group list is fetched once, whichever groupId triggered it.
             if (!_fetchedGroups)
             {
-                _fetchedGroups = true;
                 QuareRelLogEntry entry = Log.NewEntry(string.Format("Fetching Group {0}", groupId));
 
                 GetGroupsInfoResponse response = await _proxy.GetGroupsInfoAsync(new TGetGroupsInfoRequest
@@ -93,6 +90,7 @@ namespace DorteMex
 
                 foreach (TGroupInfo group in response.@return.Groups)
                     Groups.Add(group.GroupId, group.CategoryId);
+                _fetchedGroups = !entry.Error;
 
                 Log.CanRemove(entry);
             }

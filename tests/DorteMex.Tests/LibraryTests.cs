@@ -126,6 +126,11 @@ namespace DorteMex.Tests
             section.Save();
 
             Assert.Equal(new DateTime(2021, 5, 6), Reread<ProgramConfiguration>(path, "Program").DateFrom);
+
+            var copy = section.Copy();
+            copy.DateFrom = new DateTime(2022, 7, 8);
+            copy.Save();
+            Assert.Equal(new DateTime(2022, 7, 8), Reread<ProgramConfiguration>(path, "Program").DateFrom);
         }
 
         [Fact]

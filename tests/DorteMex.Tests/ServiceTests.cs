@@ -48,6 +48,8 @@ namespace DorteMex.Tests
         {
             using (var service = new GuestLineService())
             {
+                // Asked before signing in, the codes fail; once signed in, they are fetched again.
+                await Assert.ThrowsAnyAsync<Exception>(() => service.GetAnalCodesAsync());
                 Assert.True(await service.LoginAsync());
                 Assert.Equal(new[] { "FOOD", "BAR", "MISC" }, await service.GetAnalCodesAsync());
 

@@ -65,13 +65,14 @@ namespace GALVETIX.Generic.Configuration
         }
 
         /// <summary>
-        /// Removal goes by key, not by reference, and the result is always true even when no
-        /// element had that key.
+        /// Removal goes by key, not by reference; the result is false when no element had that key.
         /// </summary>
         public bool Remove(TConfigurationElementType configurationElement)
         {
-            this.BaseRemove(this.GetElementKey(configurationElement));
-            return true;
+            var key = this.GetElementKey(configurationElement);
+            var found = this.BaseGet(key) != null;
+            this.BaseRemove(key);
+            return found;
         }
 
         bool ICollection<TConfigurationElementType>.IsReadOnly

@@ -89,11 +89,11 @@ namespace GALVETIX.Generic.Configuration
         /// <returns>Copy of configuration section</returns>
         public T Copy()
         {
-            // The copy gets the section name but not the path, so Save on a copy has no file path
-            // to open.
+            // The copy gets the section name and path, so Save on a copy updates the same file.
             var configurationSection = new T
             {
-                SectionName = SectionName
+                SectionName = SectionName,
+                SPath = SPath
             };
 
             // Copying goes through the full XML form so every property, including defaults, is
