@@ -57,14 +57,12 @@ namespace DorteMex
         /// <returns>True if the user was logged in</returns>
         public async Task<bool> LoginAsync()
         {
-            var success = true;
-
             // Create Log Entry
             var logEntry = Log.NewEntry("Logging In");
 
             // Make The Request And Await The Response
-            var response = (await _proxy.LogInAsync(new LogInRequest(new CustomSoapHeader(), _siteId, _deviceId, _userName, _password, string.Empty))
-                .ConfigureAwait(false));
+            var response = await _proxy.LogInAsync(new LogInRequest(new CustomSoapHeader(), _siteId, _deviceId, _userName, _password, string.Empty))
+                .ConfigureAwait(false);
 
             // Update Log Entry
             logEntry.UpdateResponse(response, () => response.LogInResult);
@@ -80,7 +78,7 @@ namespace DorteMex
             Log.CanRemove(logEntry);
 
             // The method either returns true or throws; false is never returned.
-            return success;
+            return true;
         }
 
         /// <summary>
@@ -228,11 +226,8 @@ namespace DorteMex
         /// <returns></returns>
         public async Task<bool> PostToRoomAsync(string roomId, string description, decimal amount, string analCode, int folio)
         {
-            // The initial value is always overwritten from the response before it is returned.
-            var success = true;
-
             // Create Financial Description
-            var description2 = new FinancialTransactionHeader
+            var header = new FinancialTransactionHeader
             {
                 AnalysisCode = analCode, // Set Analysis Code
                 Description = description,
@@ -259,18 +254,15 @@ namespace DorteMex
 
             // Post Adjustment
             var response = await _proxy.pmschg_PostToRoomAsync(_sessionId, epmsbkg_RoomFreePostingMethod.PostingMethod_RoomID,
-                roomId, folio, description2, transactions).ConfigureAwait(false);
+                roomId, folio, header, transactions).ConfigureAwait(false);
 
             // Update Log Entry
             logEntry.UpdateResponse(response, () => response);
 
-            // Set Success
-            success = response.ExceptionCode == 0;
-
             // Success reflects only an ExceptionCode of zero in the response. Unlike the other
             // calls, the log entry is not passed to CanRemove, so each posting attempt stays in
             // the log.
-            return success;
+            return response.ExceptionCode == 0;
         }
     }
 }

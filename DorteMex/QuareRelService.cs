@@ -200,7 +200,7 @@ namespace DorteMex
                 // Only transactions with at least one bill are kept, and each item takes the first
                 // bill's id. One row is produced per order item, and rows are then limited to
                 // tables from _tableFrom to _tableTo inclusive.
-                IEnumerable<Sale> debug = response.@return.Data
+                IEnumerable<Sale> itemSales = response.@return.Data
                     .Where(d => d.Bills.FirstOrDefault() != null)
                     .SelectMany(data => data.Orders, (transaction, order) => new {transaction, order})
                     .SelectMany(pair => pair.order.Items
@@ -217,13 +217,13 @@ namespace DorteMex
                 // Items are resolved one at a time, each awaiting up to four till calls on a cache
                 // miss. If any lookup throws, the whole call falls into the catch and returns no
                 // sales.
-                foreach (Sale sale in debug)
+                foreach (Sale sale in itemSales)
                     sale.CategoryName = await GetCategoryNameForArticleAsync(sale.ArticleId);
 
                 // Items with the same bill, table and category are merged into one sale. For
                 // example, two items of 4.50 and 3.00 in one category on bill 12 become a single
                 // total of 7.50. Groups that sum to zero are dropped.
-                List<Sale> sales = debug
+                List<Sale> sales = itemSales
                     .GroupBy( g => new {g.BillId, g.CustomerId, g.CategoryName} )
                     .Select(i => new Sale
                         {
@@ -235,7 +235,7 @@ namespace DorteMex
                     .Where(s => s.Total != 0)
                     .ToList();
 
-                Log.Add(new QuareRelLogEntry { Title = string.Format("Returned {0} Sales", sales.Count())});
+                Log.Add(new QuareRelLogEntry { Title = string.Format("Returned {0} Sales", sales.Count)});
 
                 return sales;
             }
@@ -250,9 +250,7 @@ namespace DorteMex
 
         public void Dispose()
         {
-            IDisposable proxy = _proxy;
-            if (proxy != null)
-                proxy.Dispose();
+            ((IDisposable)_proxy).Dispose();
         }
     }
 }

@@ -58,8 +58,8 @@ namespace GALVETIX.Generic.Configuration
 
             // OpenExeConfiguration expects the executable path and appends ".config" itself, so a
             // trailing ".config" (7 characters) is stripped; "app.exe.config" becomes "app.exe".
-            var nextPath = path.EndsWith(".config", StringComparison.InvariantCultureIgnoreCase) ? path.Remove(path.Length - 7) : path;
-            var config = ConfigurationManager.OpenExeConfiguration(nextPath);
+            var exePath = path.EndsWith(".config", StringComparison.InvariantCultureIgnoreCase) ? path.Remove(path.Length - 7) : path;
+            var config = ConfigurationManager.OpenExeConfiguration(exePath);
             // A missing section is created with defaults and written to the file at once, so later
             // Save calls can find it by name.
             if (config.Sections[sectionName] == null)
@@ -67,7 +67,7 @@ namespace GALVETIX.Generic.Configuration
                 _instance = new T
                 {
                     SectionName = sectionName,
-                    SPath = nextPath
+                    SPath = exePath
                 };
                 config.Sections.Add(sectionName, _instance);
                 config.Save(ConfigurationSaveMode.Modified);
@@ -78,7 +78,7 @@ namespace GALVETIX.Generic.Configuration
                 // for Save to use.
                 _instance = (T)config.Sections[sectionName];
                 _instance.SectionName = sectionName;
-                _instance.SPath = nextPath;
+                _instance.SPath = exePath;
             }
             return _instance;
         }
@@ -111,10 +111,10 @@ namespace GALVETIX.Generic.Configuration
         {
             // The file is reopened and the on-disk section updated through CopyProperties, because
             // this instance may be a detached copy.
-            var path = ConfigurationManager.OpenExeConfiguration(SPath);
-            var target = (T)path.Sections[SectionName];
+            var config = ConfigurationManager.OpenExeConfiguration(SPath);
+            var target = (T)config.Sections[SectionName];
             CopyProperties(target);
-            path.Save(ConfigurationSaveMode.Full);
+            config.Save(ConfigurationSaveMode.Full);
         }
     }
 }
